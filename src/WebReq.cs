@@ -41,7 +41,7 @@ namespace SotColPress
 
         public static async Task<String> GetEncryption()
         {
-            string uri = "https://files.example/settings/SotColPress.txt";
+            string uri = Properties.Settings.Default.EncryptionUri_Cfg;
 
             HttpResponseMessage res = await client.GetAsync(uri).ConfigureAwait(false);
 
