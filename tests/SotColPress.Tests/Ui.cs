@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SotColPress.Tests
+{
+    // Drives MainForm as a user would: finds its controls and menu items, and answers the
+    // dialogs that a click opens.
+    static class Ui
+    {
+        // MainForm as Program creates it, shown with fresh settings and the licence address
+        // pointed at the licence server's stand-in.
+        public static MainForm Start()
+        {
+            Properties.Settings.Default.Reset();
+            Properties.Settings.Default["EncryptionUri_Cfg"] = "http://127.0.0.1:8090/settings/SotColPress.txt";
+            var form = new MainForm();
+            form.Show();
+            return form;
+        }
+
+        public static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        public static ToolStripMenuItem Menu(Form form, string text)
+        {
+            return Items(form.MainMenuStrip.Items).First(item => item.Text == text);
+        }
+
+        static IEnumerable<ToolStripMenuItem> Items(ToolStripItemCollection items)
+        {
+            foreach (var item in items.OfType<ToolStripMenuItem>())
+            {
+                yield return item;
+                foreach (var inner in Items(item.DropDownItems)) yield return inner;
+            }
+        }
+
+        // Runs click; every message box it opens is read and closed, any other dialog is handed
+        // to answer. Returns the message boxes' captions and texts.
+        public static List<(string Caption, string Text)> Click(Action click, Action<Form> answer = null)
+        {
+            var messages = new List<(string, string)>();
+            var seen = new HashSet<Form>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToArray())
+                {
+                    var text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (text == null)
+                    {
+                        answer(dialog);
+                        continue;
+                    }
+                    messages.Add((dialog.Text, (string)text.GetValue(dialog)));
+                    dialog.Close();
+                }
+            };
+            timer.Start();
+            try { click(); } finally { timer.Dispose(); }
+            return messages;
+        }
+    }
+}
