@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -22,6 +23,21 @@ namespace SotColPress.Tests
             var form = new MainForm();
             form.Show();
             return form;
+        }
+
+        // A new folder holding the given files, written in order a second apart.
+        public static string Folder(params (string Name, string Text)[] files)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            var time = DateTime.Now.AddHours(-1);
+            foreach (var file in files)
+            {
+                string path = Path.Combine(folder, file.Name);
+                File.WriteAllText(path, file.Text);
+                File.SetLastWriteTime(path, time = time.AddSeconds(1));
+            }
+            return folder;
         }
 
         public static T Find<T>(Form form, string name) where T : Control
