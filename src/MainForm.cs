@@ -110,9 +110,7 @@ namespace SotColPress
                         using (StreamReader sr = new StreamReader(fileInfos[i], Encoding.GetEncoding("utf-8")))
                         {
 
-                            // Replace removes every ".txt" in the full path, not only the
-                            // extension, before the folder part is stripped.
-                            ContentList.Rows.Add(Path.GetFileName(fileInfos[i].Replace(".txt", "")));
+                            ContentList.Rows.Add(Path.GetFileNameWithoutExtension(fileInfos[i]));
 
                             // 空行判別用
                             while (true)

@@ -14,11 +14,12 @@ namespace SotColPress.Tests
     // dialogs that a click opens.
     static class Ui
     {
-        // MainForm as Program creates it, shown with fresh settings and the licence address
-        // pointed at the licence server's stand-in.
-        public static MainForm Start()
+        // MainForm as Program creates it, shown with fresh settings (or those saved before) and
+        // the licence address pointed at the licence server's stand-in.
+        public static MainForm Start(bool fresh = true)
         {
-            Properties.Settings.Default.Reset();
+            if (fresh) Properties.Settings.Default.Reset();
+            else Properties.Settings.Default.Reload();
             Properties.Settings.Default["EncryptionUri_Cfg"] = "http://127.0.0.1:8090/settings/SotColPress.txt";
             var form = new MainForm();
             form.Show();
@@ -38,6 +39,16 @@ namespace SotColPress.Tests
                 File.SetLastWriteTime(path, time = time.AddSeconds(1));
             }
             return folder;
+        }
+
+        // ヘルプ → パスワード入力 with typed entered in the dialog.
+        public static List<(string Caption, string Text)> Password(MainForm form, string typed)
+        {
+            return Click(() => Menu(form, "パスワード入力").PerformClick(), dialog =>
+            {
+                Find<TextBox>(dialog, "PassText").Text = typed;
+                Find<Button>(dialog, "PassOK").PerformClick();
+            });
         }
 
         public static T Find<T>(Form form, string name) where T : Control
