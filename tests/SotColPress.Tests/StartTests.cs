@@ -1,3 +1,5 @@
+using System;
+using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -25,6 +27,21 @@ namespace SotColPress.Tests
                 Assert.NotNull(Ui.Menu(form, "バージョン:01.00"));
                 Assert.NotNull(Ui.Menu(form, "© 2020 mellevia"));
             }
+        }
+    
+        [Fact]
+        public void UnreachableLicenceClosesAfterFourTriesTenSecondsApart()
+        {
+            Properties.Settings.Default.Reset();
+            Properties.Settings.Default["EncryptionUri_Cfg"] = "http://127.0.0.1:9/settings/SotColPress.txt";
+            var form = new MainForm();
+            var clock = Stopwatch.StartNew();
+
+            var messages = Ui.Click(() => form.Show());
+
+            Assert.InRange(clock.Elapsed, TimeSpan.FromSeconds(40), TimeSpan.FromSeconds(49));
+            Assert.Equal("エラー#0000", messages.Single().Caption);
+            Assert.False(form.Visible);
         }
     }
 }
