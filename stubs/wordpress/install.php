@@ -1,6 +1,6 @@
 <?php
 // Installs Debian's WordPress (not part of SotColPress) once for http://127.0.0.1:8080 and
-// makes an application password for the user admin, kept in stubs/wordpress/credentials.
+// makes a new application password for the user admin, kept in stubs/wordpress/credentials.
 // Run by stubs/setup.
 $_SERVER['HTTP_HOST'] = '127.0.0.1';
 define('WP_INSTALLING', true);
@@ -16,10 +16,7 @@ update_option('home', $site);
 update_option('permalink_structure', '/%postname%/');
 
 $user = get_user_by('login', 'admin');
-$file = __DIR__ . '/credentials';
-if (!file_exists($file) || !WP_Application_Passwords::application_name_exists_for_user($user->ID, 'SotColPress')) {
-    WP_Application_Passwords::delete_all_application_passwords($user->ID);
-    list($password) = WP_Application_Passwords::create_new_application_password($user->ID, array('name' => 'SotColPress'));
-    file_put_contents($file, $password . "\n");
-}
-echo "WordPress: $site\nuser: admin\napplication password: " . trim(file_get_contents($file)) . "\n";
+WP_Application_Passwords::delete_all_application_passwords($user->ID);
+list($password) = WP_Application_Passwords::create_new_application_password($user->ID, array('name' => 'SotColPress'));
+file_put_contents(__DIR__ . '/credentials', $password . "\n");
+echo "WordPress: $site\nuser: admin\napplication password: $password\n";
