@@ -28,7 +28,7 @@ namespace SotColPress.Tests
                 Assert.NotNull(Ui.Menu(form, "© 2020 mellevia"));
             }
         }
-    
+
         [Fact]
         public void UnreachableLicenceClosesAfterFourTriesTenSecondsApart()
         {
