@@ -439,7 +439,7 @@ namespace SotColPress
             Properties.Settings.Default.Save();
 
             // 各ボタンを切り替え
-            ControlSwitch(1);
+            ControlSwitch(LOAD);
         }
 
         // メインフォームのロード時
@@ -526,7 +526,7 @@ namespace SotColPress
             }
 
             // 各ボタンを切り替え
-            ControlSwitch(1);
+            ControlSwitch(LOAD);
 
             //DataGridViewのカラム数設定
             ContentList.ColumnCount = 6;
