@@ -213,11 +213,11 @@ namespace SotColPress
                 {
                     //時間の計算
                     String DateTimeData = ContentList[5, i - 1].Value.ToString();
-                    String inPutFormat = "yyyy/MM/dd HH:mm";
+                    String inputFormat = "yyyy/MM/dd HH:mm";
                     // Each row's time is parsed from the row above, so row 0 must use the same
                     // pattern. DateTimeSet's CustomFormat matches it. A hand-edited cell in
                     // another layout throws here.
-                    DateTime date = DateTime.ParseExact(DateTimeData, inPutFormat, null);
+                    DateTime date = DateTime.ParseExact(DateTimeData, inputFormat, null);
                     date += ts;
 
                     //数値挿入欄
@@ -302,22 +302,22 @@ namespace SotColPress
                 // 1秒間待機
                 if (Wait_Timer(1)) { break; };
 
-                int[] a = CategoryGet.CategoryArray(ContentList[3, i].Value.ToString());
+                int[] categories = CategoryGet.CategoryArray(ContentList[3, i].Value.ToString());
 
                 // 処理する値をセットする
                 string strDate = ContentList[5, i].Value.ToString().Replace("/", "-").Replace(" ", "T") + ":00";
 
                 //Json形式に整形
-                var someObject = new System.Collections.Generic.Dictionary<string, Object>
+                var postData = new System.Collections.Generic.Dictionary<string, Object>
                 {
                     {"title", ContentList[0, i].Value},
                     {"content", ContentList[1, i].Value},
                     {"slug", ContentList[2, i].Value},
-                    {"categories", a},
+                    {"categories", categories},
                     {"status", ContentList[4, i].Value},
                     {"date", strDate}
                 };
-                string strJson = System.Text.Json.JsonSerializer.Serialize(someObject);
+                string strJson = System.Text.Json.JsonSerializer.Serialize(postData);
 
                 //httpリクエスト用に、JSON文字列をStringContent形式に変換
                 StringContent strHttpContent = new StringContent(strJson, Encoding.UTF8, @"application/json");
@@ -447,21 +447,21 @@ namespace SotColPress
         {
             //OSビルド番号の取得
             var os = new ManagementClass("Win32_OperatingSystem").GetInstances();
-            int osBit = 0;
+            int osBuild = 0;
             foreach (ManagementObject obj in os)
             {
                 // If WMI returns several instances, the last one's build number is kept.
-                osBit = Convert.ToInt32(obj["BuildNumber"]);
+                osBuild = Convert.ToInt32(obj["BuildNumber"]);
             }
 
             // 7600 and 9200 are the build thresholds the inline notes tie to Windows 7 and 8.
             // Builds below 7600 close the form.
-            if (osBit < 7600) //os非対応　W7より前
+            if (osBuild < 7600) //os非対応　W7より前
             {
                 MessageBox.Show(this, "お使いのパソコンでは、ご利用できません。", "ご利用不可", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Close();
             }
-            else if (osBit < 9200) //W8より前
+            else if (osBuild < 9200) //W8より前
             {
                 // セキュリティプロトコルの指定 上位対応
                 ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls11;
