@@ -300,7 +300,7 @@ namespace SotColPress
             {
 
                 // 1秒間待機
-                if (Wait_Timer(1)) { break; };
+                if (Wait_Timer(1)) { break; }
 
                 int[] categories = CategoryGet.CategoryArray(ContentList[3, i].Value.ToString());
 
@@ -317,7 +317,7 @@ namespace SotColPress
                     {"status", ContentList[4, i].Value},
                     {"date", strDate}
                 };
-                string strJson = System.Text.Json.JsonSerializer.Serialize(postData);
+                string strJson = JsonSerializer.Serialize(postData);
 
                 //httpリクエスト用に、JSON文字列をStringContent形式に変換
                 StringContent strHttpContent = new StringContent(strJson, Encoding.UTF8, @"application/json");
@@ -327,7 +327,7 @@ namespace SotColPress
                 string strResult = null;
                 // Each pass re-sends the same StringContent. Result blocks the UI thread until the
                 // request finishes, and a failure surfaces as an exception whose InnerException
-                // holds the real message. That message becomes the dialog caption at 326.
+                // holds the real message. That message becomes the dialog caption below.
                 while (strResult == null)
                 {
                     Task<string> result = WebReq.ContentPost(URL, strKey, strHttpContent);
@@ -342,7 +342,7 @@ namespace SotColPress
                     catch (Exception e3)
                     {
                         // 1秒間待機
-                        if (Wait_Timer(1)) { break; };
+                        if (Wait_Timer(1)) { break; }
 
                         // The count is bumped only after a failure, so an article gets four
                         // attempts with a one-second pause before each retry. After the fourth
@@ -642,7 +642,7 @@ namespace SotColPress
                     // ユーザーネーム
                     UserName.Enabled = true;
                     // パスワード
-                    AppPass.Enabled = true; ;
+                    AppPass.Enabled = true;
 
                     // 読込ボタン
                     LoadExe.Enabled = true;
@@ -691,7 +691,7 @@ namespace SotColPress
                         DetailCheck.Checked = Properties.Settings.Default.DetailCheck_Cfg;
                         DetailCheck.Enabled = true;
                         // The grid becomes editable only when the detail box is ticked. Otherwise
-                        // it stays read-only from 603.
+                        // it stays read-only from above.
                         if (DetailCheck.Checked) ContentList.ReadOnly = false;
                         // ユーザーネーム
                         UserName.Text = Properties.Settings.Default.UserName_Cfg;
