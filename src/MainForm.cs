@@ -691,7 +691,7 @@ namespace SotColPress
                         DetailCheck.Checked = Properties.Settings.Default.DetailCheck_Cfg;
                         DetailCheck.Enabled = true;
                         // The grid becomes editable only when the detail box is ticked. Otherwise
-                        // it stays read-only from above.
+                        // it stays read-only, as set above.
                         if (DetailCheck.Checked) ContentList.ReadOnly = false;
                         // ユーザーネーム
                         UserName.Text = Properties.Settings.Default.UserName_Cfg;
